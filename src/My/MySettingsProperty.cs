@@ -1,0 +1,22 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.ComponentModel.Design;
+using System.Diagnostics;
+
+namespace IPConfig.My
+{
+    [StandardModule]
+    [HideModuleName]
+    [DebuggerNonUserCode]
+    internal sealed class MySettingsProperty
+    {
+        [HelpKeyword("My.Settings")]
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using IPConfig.My;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+
+namespace IPConfig
+{
+    internal class Web_update
+    {
+        // Fields
+        public static string Downuri;
+
+        // Constructors
+        public Web_update()
+        {
+        }
+
+        // Static methods
+        public static void Main()
+        {
+            int num;
+            FileStream stream;
+            byte[] buffer;
+            StreamReader reader;
+            Stream stream3;
+            string str;
+            string requestUriString = "http://updates.example/wp-content/uploads/ipconfig/version.html";
+            Web_update.Downuri = "http://updates.example/wp-content/uploads/ipconfig/ipconfig.exe";
+            // Create a web request for the URL.     
+            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(requestUriString);
+            // Execute the request.     
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            // Get the stream associated with the response.     
+            stream3 = response.GetResponseStream();
+            // Read the bytes incrementally in to a byte array
+            buffer = new byte[100001];
+            int count = buffer.Length;
+            num = 0;
+            while (count > 0)
+            {
+                int num3 = stream3.Read(buffer, num, count);
+                if (num3 == 0)
+                {
+                    break;
+                }
+                else
+                {
+                    num = checked(num + num3);
+                    count = checked(count - num3);
+                }
+            }
+
+            // Write the bytes to a file     
+            stream = new FileStream(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\version.txt", FileMode.OpenOrCreate, FileAccess.Write);
+            stream.Write(buffer, 0, num);
+            // close the stream     
+            stream3.Close();
+            stream.Close();
+            // Open the stream using a StreamReader for easy access.     
+            reader = new StreamReader(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\version.txt");
+            // Read the content.     
+            str = reader.ReadToEnd();
+            reader.Close();
+            if (File.Exists(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe"))
+            {
+                File.Delete(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");
+            }
+            else if (((Operators.CompareString(str, Application.ProductVersion, false) > 0) && (MessageBox.Show("Are you sure you want to update?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)))
+            {
+                WebClient client = new WebClient();
+                client.DownloadFile(Web_update.Downuri, MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");
+                Process.Start(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");
+                Application.Exit();
+            }
+        }
+    }
+}
