@@ -53,7 +53,7 @@ namespace IPConfig
             }
 
             // Write the bytes to a file     
-            stream = new FileStream(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\version.txt", FileMode.OpenOrCreate, FileAccess.Write);
+            stream = new FileStream(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\version.txt", FileMode.Create, FileAccess.Write);
             stream.Write(buffer, 0, num);
             // close the stream     
             stream3.Close();

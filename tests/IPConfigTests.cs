@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace IPConfig.Tests
+{
+    public class Web_updateTests
+    {
+        // Needs the stand-in update server (stubs/update_server.py) as http_proxy, and MONO_IOMAP=all.
+        [Fact]
+        public void MainSavesTheServedVersionAndDeletesTheLeftoverDownload()
+        {
+            string temp = Path.GetTempPath();
+            string leftover = Path.Combine(temp, "ipconfig.exe");
+            File.WriteAllText(leftover, "");
+            File.WriteAllText(Path.Combine(temp, "version.txt"), "an older, longer text");
+            Web_update.Main();
+            string served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/updates/wp-content/uploads/ipconfig/version.html");
+            Assert.Equal(File.ReadAllText(served), File.ReadAllText(Path.Combine(temp, "version.txt")));
+            Assert.False(File.Exists(leftover));
+        }
+    }
+
+}
