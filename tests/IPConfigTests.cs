@@ -1,4 +1,6 @@
+using IPConfig.My.Resources;
 using System;
+using System.Drawing;
 using System.IO;
 using Xunit;
 
@@ -21,4 +23,12 @@ namespace IPConfig.Tests
         }
     }
 
+    public class ResourcesTests
+    {
+        [Fact]
+        public void EachImageLoadsAsABitmap()
+        {
+            Assert.All(new object[] { Resources.button_hover2, Resources.button2, Resources.button2_disabled, Resources.ipconfig, Resources.sep }, image => Assert.IsType<Bitmap>(image));
+        }
+    }
 }
