@@ -1,5 +1,5 @@
 using IPConfig.My;
-using Microsoft.VisualBasic.CompilerServices;
+using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -67,7 +67,7 @@ namespace IPConfig
             {
                 File.Delete(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");
             }
-            else if (((Operators.CompareString(str, Application.ProductVersion, false) > 0) && (MessageBox.Show("Are you sure you want to update?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)))
+            else if (((Version.TryParse(str, out Version version) && (version > new Version(Application.ProductVersion))) && (MessageBox.Show("Are you sure you want to update?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)))
             {
                 WebClient client = new WebClient();
                 client.DownloadFile(Web_update.Downuri, MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");

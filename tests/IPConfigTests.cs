@@ -21,6 +21,26 @@ namespace IPConfig.Tests
             Assert.Equal(File.ReadAllText(served), File.ReadAllText(Path.Combine(temp, "version.txt")));
             Assert.False(File.Exists(leftover));
         }
+
+        [Fact]
+        public void MainComparesVersionsAsNumbersNotText()
+        {
+            string temp = Path.GetTempPath();
+            string served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/updates/wp-content/uploads/ipconfig/version.html");
+            string offered = File.ReadAllText(served);
+            File.Delete(Path.Combine(temp, "ipconfig.exe"));
+            // The program's own version, 1.0.0.0, with an ending newline: not newer, so Main asks nothing (with no display, asking fails here)
+            File.WriteAllText(served, "1.0.0.0\n");
+            try
+            {
+                Web_update.Main();
+            }
+            finally
+            {
+                File.WriteAllText(served, offered);
+            }
+            Assert.False(File.Exists(Path.Combine(temp, "ipconfig.exe")));
+        }
     }
 
     public class ResourcesTests
