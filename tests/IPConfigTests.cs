@@ -8,6 +8,9 @@ namespace IPConfig.Tests
 {
     public class Web_updateTests
     {
+        // The version that the stand-in serves
+        private static readonly string served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/updates/wp-content/uploads/ipconfig/version.html");
+
         // Needs the stand-in update server (stubs/update_server.py) as http_proxy, and MONO_IOMAP=all.
         [Fact]
         public void MainSavesTheServedVersionAndDeletesTheLeftoverDownload()
@@ -17,7 +20,6 @@ namespace IPConfig.Tests
             File.WriteAllText(leftover, "");
             File.WriteAllText(Path.Combine(temp, "version.txt"), "an older, longer text");
             Web_update.Main();
-            string served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/updates/wp-content/uploads/ipconfig/version.html");
             Assert.Equal(File.ReadAllText(served), File.ReadAllText(Path.Combine(temp, "version.txt")));
             Assert.False(File.Exists(leftover));
         }
@@ -26,7 +28,6 @@ namespace IPConfig.Tests
         public void MainComparesVersionsAsNumbersNotText()
         {
             string temp = Path.GetTempPath();
-            string served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/updates/wp-content/uploads/ipconfig/version.html");
             string offered = File.ReadAllText(served);
             File.Delete(Path.Combine(temp, "ipconfig.exe"));
             // The program's own version, 1.0.0.0, with an ending newline: not newer, so Main asks nothing (with no display, asking fails here)
