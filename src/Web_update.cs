@@ -20,12 +20,12 @@ namespace IPConfig
         // Static methods
         public static void Main()
         {
-            int num;
+            int length;
             FileStream stream;
             byte[] buffer;
             StreamReader reader;
-            Stream stream3;
-            string str;
+            Stream responseStream;
+            string versionText;
             string requestUriString = "http://updates.example/wp-content/uploads/ipconfig/version.html";
             Web_update.Downuri = "http://updates.example/wp-content/uploads/ipconfig/ipconfig.exe";
             // Create a web request for the URL.     
@@ -33,41 +33,41 @@ namespace IPConfig
             // Execute the request.     
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();
             // Get the stream associated with the response.     
-            stream3 = response.GetResponseStream();
+            responseStream = response.GetResponseStream();
             // Read the bytes incrementally in to a byte array
             buffer = new byte[100001];
             int count = buffer.Length;
-            num = 0;
+            length = 0;
             while (count > 0)
             {
-                int num3 = stream3.Read(buffer, num, count);
-                if (num3 == 0)
+                int bytesRead = responseStream.Read(buffer, length, count);
+                if (bytesRead == 0)
                 {
                     break;
                 }
                 else
                 {
-                    num = checked(num + num3);
-                    count = checked(count - num3);
+                    length += bytesRead;
+                    count -= bytesRead;
                 }
             }
 
             // Write the bytes to a file     
             stream = new FileStream(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\version.txt", FileMode.Create, FileAccess.Write);
-            stream.Write(buffer, 0, num);
+            stream.Write(buffer, 0, length);
             // close the stream     
-            stream3.Close();
+            responseStream.Close();
             stream.Close();
             // Open the stream using a StreamReader for easy access.     
             reader = new StreamReader(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\version.txt");
             // Read the content.     
-            str = reader.ReadToEnd();
+            versionText = reader.ReadToEnd();
             reader.Close();
             if (File.Exists(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe"))
             {
                 File.Delete(MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");
             }
-            else if (((Version.TryParse(str, out Version version) && (version > new Version(Application.ProductVersion))) && (MessageBox.Show("Are you sure you want to update?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)))
+            else if (Version.TryParse(versionText, out Version version) && version > new Version(Application.ProductVersion) && MessageBox.Show("Are you sure you want to update?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 WebClient client = new WebClient();
                 client.DownloadFile(Web_update.Downuri, MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\ipconfig.exe");
