@@ -27,7 +27,7 @@ namespace IPConfig.My.Resources
 		{
 			get
 			{
-				if (object.ReferenceEquals((object) Resources.resourceMan, (object) null))
+				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
 					System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager("IPConfig.Resources", typeof (Resources).Assembly);
 					Resources.resourceMan = resourceManager;
